@@ -1,10 +1,11 @@
 using Newtonsoft.Json;
 using Alvario.Infrastructure;
 using Alvario.Infrastructure.Uninstall;
+using Alvario.Infrastructure.Uninstall.Leftovers;
 
 namespace Alvario.Common.Uninstall.Leftovers
 {
-    public class FilesDataModelBase : ViewModelBase
+    public class FilesDataModelBase : ViewModelBase, IFilesDataModel
     {
         public FilesDataModelBase()
         {

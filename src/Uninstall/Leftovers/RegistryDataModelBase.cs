@@ -1,10 +1,11 @@
 using Newtonsoft.Json;
 using Alvario.Infrastructure;
 using Alvario.Infrastructure.Uninstall;
+using Alvario.Infrastructure.Uninstall.Leftovers;
 
 namespace Alvario.Common.Uninstall.Leftovers
 {
-    public class RegistryDataModelBase : ViewModelBase
+    public class RegistryDataModelBase : ViewModelBase, IRegistryDataModel
     {
         public RegistryDataModelBase()
         {

@@ -1,0 +1,6 @@
+namespace Alvario.Infrastructure.Uninstall.Leftovers
+{
+    public interface IFilesDataModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Alvario.Infrastructure
+{
+    public class ViewModelBase
+    {
+    }
+}
